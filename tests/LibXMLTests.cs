@@ -62,6 +62,12 @@ public class LibXMLTests : IDisposable
         string copy = Path.Combine(folder, "copy.xml");
         xml.SaveXML(copy);
         Assert.Equal(bytes, File.ReadAllBytes(copy));
+
+        var opened = new libXML();
+        opened.OpenXML(copy);
+        Assert.Equal("Printer", opened.AddRootNode("Printer").Name);
+        Assert.Equal("Printer", opened.GetRootNode().Name);
+        Assert.Null(opened.GetNode("/Translate"));
     }
 
     [Fact]
@@ -80,5 +86,10 @@ public class LibXMLTests : IDisposable
         Assert.Equal("one", reread.GetNodeValue("/root/a"));
         Assert.Equal("two", reread.GetNodeValue("/root/b"));
         Assert.Null(reread.GetNodeValue("/root/missing"));
+
+        reread.ReplaceNodeValue("/root/a", "uno");
+        reread.SaveXML();
+        xml.OpenXML(path);
+        Assert.Equal("uno", xml.GetNodeValue("/root/a"));
     }
 }

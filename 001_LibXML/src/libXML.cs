@@ -29,6 +29,7 @@ namespace LibXML
             // Documents that rely on them load without that content.
             m_xdoc.XmlResolver = null;
             m_xdoc.Load(strXmlPath);
+            this.strXmlPath = strXmlPath;
             return true;
         }
 
@@ -40,9 +41,14 @@ namespace LibXML
         public XmlNode AddRootNode(string strRoot)
         {
             m_rootNode = m_xdoc.CreateElement(strRoot);
-            // If the document already has a root element, AppendChild throws
-            // InvalidOperationException, since a document allows only one.
-            m_xdoc.AppendChild(m_rootNode);
+            if (m_xdoc.DocumentElement != null)
+            {
+                m_xdoc.ReplaceChild(m_rootNode, m_xdoc.DocumentElement);
+            }
+            else
+            {
+                m_xdoc.AppendChild(m_rootNode);
+            }
             return m_rootNode;
         }
 
@@ -181,7 +187,7 @@ namespace LibXML
         }
 
         /// <summary>
-        /// 保存xml到CreateXML创建的xml文件中
+        /// 保存xml到CreateXML创建或OpenXML打开的xml文件中
         /// </summary>
         public void SaveXML()
         {

@@ -379,7 +379,7 @@ namespace SDKTest
             {
                 reN = LoadStringLang("Error_WrongData");
             }
-            else if (r == 2)
+            else if (r == -2)
             {
                 reN = LoadStringLang("Error_ReceiveData");
             }
