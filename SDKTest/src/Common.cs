@@ -44,22 +44,19 @@ namespace SDKTest
         /// </summary>
         public int Connect(string strIP)
         {
-            int iRet = SJ_Create(strIP);            
-            return iRet;
+            return SJ_Create(strIP);
         }
 
         public int startPrint(int devID,string MsgName)
         {
             //编码处理
             byte[] nameByte = System.Text.Encoding.GetEncoding("UTF-8").GetBytes(MsgName);
-            int iRet = StartPrint(devID, nameByte);
-            return iRet;
+            return StartPrint(devID, nameByte);
         }
 
         public int stopPrint(int devID)
         {
-            int iRet = StopPrint(devID);
-            return iRet;
+            return StopPrint(devID);
         }
 
         /// <summary>
@@ -68,14 +65,12 @@ namespace SDKTest
         /// </summary>
         public int appendLocalDynamicText(int devID, int Textlen, byte[] Text, int Namelen, byte[] DynTextName)
         {
-            int iRet = AppendLocalDynamicText(devID, Textlen, Text, Namelen, DynTextName);
-            return iRet;
+            return AppendLocalDynamicText(devID, Textlen, Text, Namelen, DynTextName);
         }
 
         public int sendLocalDynamicText(int devID)
         {
-            int iRet = SendLocalDynamicText(devID);
-            return iRet;
+            return SendLocalDynamicText(devID);
         }
 
         /// <summary>
@@ -84,14 +79,12 @@ namespace SDKTest
         /// </summary>
         public int cleanLocalDynamicText(int devID)
         {
-            int iRet = CleanLocalDynamicText(devID);
-            return iRet;
+            return CleanLocalDynamicText(devID);
         }
 
         public int cleanDeviceDynamicText(int devID)
         {
-            int iRet = CleanDeviceDynamicText(devID);
-            return iRet;
+            return CleanDeviceDynamicText(devID);
         }
 
         /// <summary>
@@ -99,8 +92,7 @@ namespace SDKTest
         /// </summary>
         public int release(int devID)
         {
-            int iRet = Release(devID);
-            return iRet;
+            return Release(devID);
         }
     }
 

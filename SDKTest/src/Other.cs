@@ -49,8 +49,7 @@ namespace SDKTest
 
         public int getPrintStatus(int devID, ref int IsPrinting, ref byte MsgName)
         {
-            int ret =  GetPrintStatus(devID, ref IsPrinting, ref MsgName);
-            return ret;
+            return GetPrintStatus(devID, ref IsPrinting, ref MsgName);
         }
 
         public int getPrintCounter(int devID, ref UInt32 Counter)
