@@ -89,14 +89,14 @@ namespace LibXML
         public bool ReplaceNodeValue(string strNodePath, string strValue)
         {
             //"/root/node"
-            XmlNode true_node = GetNode(strNodePath);
-            if (true_node == null)
+            XmlNode node = GetNode(strNodePath);
+            if (node == null)
             {
                 return false;
             }
             else
             {
-                return ReplaceNodeValue(true_node, strValue);
+                return ReplaceNodeValue(node, strValue);
             }
         }
 

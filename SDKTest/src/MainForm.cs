@@ -34,9 +34,7 @@ namespace SDKTest
         {
             // The product version is expected to have at least three dot-separated parts; fewer
             // would make the index access throw.
-            char[] chars = { '.' };
-            string versionStr = Application.ProductVersion;
-            string[] verArr = versionStr.Split(chars);
+            string[] verArr = Application.ProductVersion.Split('.');
             this.Text = "SDK Demo V" + verArr[0] + '.' + verArr[1] + '.' + verArr[2];
 
             LoadUILanguage();
@@ -164,8 +162,8 @@ namespace SDKTest
                 // The status call writes the message name into this buffer through a ref to its
                 // first element; the buffer is only needed as a place to write, and its content is
                 // ignored here.
-                byte[] a = new byte[10];
-                other.getPrintStatus(devID, ref IsPrinting,ref a[0]);
+                byte[] msgName = new byte[10];
+                other.getPrintStatus(devID, ref IsPrinting,ref msgName[0]);
                 
                 // The buttons are set to match the device's state at connect time: while printing
                 // only Stop is enabled and head cleaning is blocked; otherwise Stop is disabled.
@@ -459,14 +457,14 @@ namespace SDKTest
 
         private void btn_GetDevIP_Click(object sender, EventArgs e)
         {
-            byte[] br = new byte[20];
+            byte[] devIP = new byte[20];
             // The address comes back as bytes in a 20-byte buffer; decoding the whole buffer keeps
             // any trailing zero bytes in the label text.
-            int r = other.getDeviceIP(devID, ref br[0]);
+            int r = other.getDeviceIP(devID, ref devIP[0]);
 
             if (r == 1)
             {
-                LB_GetIP.Text = Encoding.GetEncoding("UTF-8").GetString(br);
+                LB_GetIP.Text = Encoding.GetEncoding("UTF-8").GetString(devIP);
             }
             else if (r == -4)
             {
@@ -487,11 +485,10 @@ namespace SDKTest
             {
                 if (IsPrinting == 1)//printing
                 {
-                    string str1 = System.Text.Encoding.GetEncoding("UTF-8").GetString(msgName);
+                    string strMsgName = System.Text.Encoding.GetEncoding("UTF-8").GetString(msgName);
                     // The 10-byte name buffer is zero-padded; trailing '\0' characters are trimmed
                     // before the status word is appended.
-                    string str = str1.Trim("\0".ToCharArray()) + " " + LoadStringLang("PrintStatus_Ing");
-                    LB_GetStatus.Text = str;
+                    LB_GetStatus.Text = strMsgName.Trim("\0".ToCharArray()) + " " + LoadStringLang("PrintStatus_Ing");
                 }
                 else if (IsPrinting == 0)//no printing
                 {
@@ -506,12 +503,12 @@ namespace SDKTest
 
         private void btn_GetPrintCounter_Click(object sender, EventArgs e)
         {
-            uint PrintCouner = 0;
+            uint PrintCounter = 0;
 
-            int r = other.getPrintCounter(devID, ref PrintCouner);
+            int r = other.getPrintCounter(devID, ref PrintCounter);
             if (r == 1)
             {
-                LB_GetCounter.Text = PrintCouner.ToString();
+                LB_GetCounter.Text = PrintCounter.ToString();
             }
             else if (r == -4)
             {
@@ -552,11 +549,9 @@ namespace SDKTest
             // The language name comes from the "Language" attribute of the "target" node; if that
             // attribute is absent, strLang stays empty and the file ".xml" is looked for.
             XmlNode ConfigNode = ConfigXML.GetNode("target");
-            string s;
             foreach (XmlAttribute attr in ConfigNode.Attributes)
             {
-                s = attr.Name;
-                if (s == "Language")
+                if (attr.Name == "Language")
                 {
                     strLang = attr.Value;
                     break;
@@ -652,8 +647,7 @@ namespace SDKTest
             // SelectedIndex assignments inside LoadLangCombo raise this event; without this guard
             // each one would reload a language file and rebuild the combo recursively.
             if (bInLoadLang) return;
-            int count = cbo_Lang.SelectedIndex;
-            if (count == 0)
+            if (cbo_Lang.SelectedIndex == 0)
             {
                 LoadUILanguage("English");
             }
